@@ -6,7 +6,7 @@ namespace jalsatec
 {
     public class DisableOnAttached : MonoBehaviour
     {
-        public System.Collections.Generic.List<GameObject> ObjectsToDisable;
+        public List<GameObject> ObjectsToDisable;
         public FVRFireArmAttachmentMount AttachmentMount;
         public void FixedUpdate() {
             foreach (var item in ObjectsToDisable)
